@@ -1,0 +1,4 @@
+// Stand-in for the Unity engine, which can't run here; the integration uses nothing from it.
+namespace UnityEngine
+{
+}
